@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using PWLib.ComboBoxItems;
 using ZedGraph;
-using PWLib.Controls;
 using System.Diagnostics;
 using PWLib.Maths;
 
@@ -372,6 +371,35 @@ namespace AlreTor
         private void buttonClear_Click(object sender, EventArgs e)
         {
             ClearGraph();
+        }
+
+        private void buttonSaveDataPoints_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog sfd = new SaveFileDialog())
+            {
+                sfd.DefaultExt = "csv";
+                sfd.Filter = "CSV files (*.csv)|*.csv|All files (*.*)|*.*";
+                if (sfd.ShowDialog() == DialogResult.OK)
+                    SaveDataPoints(sfd.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Writes the plotted points as CSV: a header naming X, Y1 and, when Y2 is shown, Y2, then
+        /// one line per point.
+        /// </summary>
+        private void SaveDataPoints(string fileName)
+        {
+            bool withY2 = _selectedY2Item != GraphValueItem.None;
+            var csv = new System.Text.StringBuilder(withY2 ? "X,Y1,Y2" : "X,Y1").AppendLine();
+            for (int i = 0; i < _y1Line.Points.Count; i++)
+            {
+                csv.Append(FormattableString.Invariant($"{_y1Line.Points[i].X},{_y1Line.Points[i].Y}"));
+                if (withY2 && i < _y2Line.Points.Count)
+                    csv.Append(FormattableString.Invariant($",{_y2Line.Points[i].Y}"));
+                csv.AppendLine();
+            }
+            System.IO.File.WriteAllText(fileName, csv.ToString());
         }
 
         private void buttonApply_Click(object sender, EventArgs e)

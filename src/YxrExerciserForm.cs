@@ -55,7 +55,8 @@ namespace AlreTor
         private void UpdateLineNumber()
         {
             // The timer polls this, so clicking or typing in the text box moves the line number.
-            int idx = textBoxTests.GetLineFromCharIndex(textBoxTests.SelectionStart);
+            // Counted from the text, as Mono's GetLineFromCharIndex counts lines from 1.
+            int idx = textBoxTests.Text.Substring(0, textBoxTests.SelectionStart).Split('\n').Length - 1;
             // The numeric box is written only when the caret changes line, so a number typed there
             // holds while the caret stays put.
             if (idx != _lastLineNumber)

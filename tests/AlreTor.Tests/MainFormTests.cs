@@ -85,6 +85,7 @@ namespace AlreTor.Tests
         public void AToolWindowPickedTwiceIsOneWindow()
         {
             var main = Ui.Connected();
+            int windows = Application.OpenForms.OfType<QueryValuesForm>().Count();
             var first = Ui.Open<QueryValuesForm>(main, "queryValuesToolStripMenuItem_Click", "_queryValuesForm");
             first.Close();
             Assert.False(first.Visible);
@@ -92,7 +93,7 @@ namespace AlreTor.Tests
 
             Assert.Same(first, second);
             Assert.True(second.Visible);
-            Assert.Single(Application.OpenForms.OfType<QueryValuesForm>());
+            Assert.Equal(windows + 1, Application.OpenForms.OfType<QueryValuesForm>().Count());
 
             int graphs = Application.OpenForms.OfType<CustomGraphForm>().Count();
             Ui.Click(main, "customGraphToolStripMenuItem_Click");

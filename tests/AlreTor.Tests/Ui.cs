@@ -62,6 +62,7 @@ namespace AlreTor.Tests
             do
             {
                 System.Threading.Thread.Sleep(50);
+                Application.DoEvents();
                 Poll(main);
             } while (watch.ElapsedMilliseconds < msec);
         }

@@ -75,9 +75,8 @@ namespace PWLib.Hardware.SiTech
             get { return _clock.Elapsed.TotalMilliseconds; }
         }
 
-        private long Read(string register)
+        private long Read(string register, double now)
         {
-            double now = Now;
             switch (register)
             {
                 case "X": return (long)Math.Round(_x.Position(now));
@@ -100,7 +99,7 @@ namespace PWLib.Hardware.SiTech
         /// </summary>
         public string SendReceiveRetry(string command, string ok)
         {
-            return Read(command.TrimEnd('\r')).ToString(CultureInfo.InvariantCulture);
+            return Read(command.TrimEnd('\r'), Now).ToString(CultureInfo.InvariantCulture);
         }
 
         public int GetXProportional() { return (int)_registers["XP"]; }
@@ -127,17 +126,18 @@ namespace PWLib.Hardware.SiTech
 
         public SiTechStatusPacket ReadStatusPacket()
         {
+            double now = Now;
             return new SiTechStatusPacket
             {
-                AltMotorPosition = (int)Read("X"),
-                AzMotorPosition = (int)Read("Y"),
-                AltAxisEncoder = (int)Read("XZ"),
-                AzAxisEncoder = (int)Read("YZ"),
-                XBits = (int)Read("XB"),
-                YBits = (int)Read("YB"),
-                DigIn1 = Read("X") >= HomePositionTicks,
-                DigIn0 = Read("Y") >= HomePositionTicks,
-                ClockMilliseconds = Read("XY"),
+                AltMotorPosition = (int)Read("X", now),
+                AzMotorPosition = (int)Read("Y", now),
+                AltAxisEncoder = (int)Read("XZ", now),
+                AzAxisEncoder = (int)Read("YZ", now),
+                XBits = (int)Read("XB", now),
+                YBits = (int)Read("YB", now),
+                DigIn1 = Read("X", now) >= HomePositionTicks,
+                DigIn0 = Read("Y", now) >= HomePositionTicks,
+                ClockMilliseconds = Read("XY", now),
                 ComputerTimeUtc = DateTime.UtcNow
             };
         }

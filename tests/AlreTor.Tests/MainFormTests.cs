@@ -95,6 +95,7 @@ namespace AlreTor.Tests
             Assert.True(second.Visible);
             Assert.Equal(windows + 1, Application.OpenForms.OfType<QueryValuesForm>().Count());
 
+            Ui.Poll(main);
             int graphs = Application.OpenForms.OfType<CustomGraphForm>().Count();
             Ui.Click(main, "customGraphToolStripMenuItem_Click");
             Ui.Click(main, "customGraphToolStripMenuItem_Click");

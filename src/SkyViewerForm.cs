@@ -77,8 +77,15 @@ namespace AlreTor
             UpdateLatitudeLongitude();
         }
 
+        /// <summary>
+        /// Sets the offsets so that the telescope shows on the cursor, with no motion.
+        /// </summary>
         private void buttonSyncToCursor_Click(object sender, EventArgs e)
         {
+            Angle cursorPrimaryAxis, cursorSecondaryAxis;
+            GetCursorAxisPositions(out cursorPrimaryAxis, out cursorSecondaryAxis);
+            PrimaryAxisOffset = cursorPrimaryAxis - PrimaryAxisPosition;
+            SecondaryAxisOffset = cursorSecondaryAxis - SecondaryAxisPosition;
         }
 
         private void timerRefresh_Tick(object sender, EventArgs e)
@@ -89,7 +96,7 @@ namespace AlreTor
             // A latitude of exactly zero counts as northern.
             mountCoords.IsSouthernHemisphere = ucSkyViewer.ObserverLocation.Latitude < Angle.Zero;
 
-            ucSkyViewer.TelescopeHaDec = mountCoords.ToHaDec(PrimaryAxisPosition, SecondaryAxisPosition);
+            ucSkyViewer.TelescopeHaDec = mountCoords.ToHaDec(PrimaryAxisPosition + PrimaryAxisOffset, SecondaryAxisPosition + SecondaryAxisOffset);
             ucSkyViewer.Invalidate();
         }
 
@@ -101,13 +108,32 @@ namespace AlreTor
             if (MessageBox.Show("Warning - not fully tested! Proceed?", "Warning!", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
 
+            Angle cursorPrimaryAxis, cursorSecondaryAxis;
+            GetCursorAxisPositions(out cursorPrimaryAxis, out cursorSecondaryAxis);
+
+            PWLib.SiTech.SiTechYxrPacket p = new PWLib.SiTech.SiTechYxrPacket();
+            // Converts degrees into motor counts, rounded to the nearest count. For example, 90°
+            // at 1,000,000 counts per revolution gives 250000. The sync offsets are taken off
+            // first, so a slew after a sync ends on the cursor.
+            p.AltDestination = MathUtil.RoundInt((cursorSecondaryAxis - SecondaryAxisOffset).Degs / 360.0 * _mainForm.XMotorCountsPerRev);
+            p.AzDestination = MathUtil.RoundInt((cursorPrimaryAxis - PrimaryAxisOffset).Degs / 360.0 * _mainForm.YMotorCountsPerRev);
+            p.AltSpeedBaseRate = 99999999;
+            p.AzSpeedBaseRate = 99999999;
+            p.AltRateAdder = 0;
+            p.AzRateAdder = 0;
+            p.AltRateAdderServoLoops = 0;
+            p.AzRateAdderServoLoops = 0;
+            _mainForm.SiTech.SendYxr(p);
+        }
+
+        private void GetCursorAxisPositions(out Angle cursorPrimaryAxis, out Angle cursorSecondaryAxis)
+        {
             MountCoords mountCoords = new MountCoords();
             mountCoords.MountType = MountType;
             mountCoords.Latitude = ucSkyViewer.ObserverLocation.Latitude;
             mountCoords.IsSouthernHemisphere = ucSkyViewer.ObserverLocation.Latitude < Angle.Zero;
 
             HaDec cursorHaDec = ucSkyViewer.CursorPosition.ToHaDec(ucSkyViewer.ObserverLocation, ucSkyViewer.JulianDay);
-            Angle cursorPrimaryAxis, cursorSecondaryAxis;
             // The sign starts at +1 and flips once for a positive hour angle and once more for a
             // southern site. For example, HA +2h south gives +1, HA +1h north gives -1, and HA
             // exactly zero is not flipped.
@@ -117,19 +143,6 @@ namespace AlreTor
             if (mountCoords.IsSouthernHemisphere)
                 referenceDiffSign = -referenceDiffSign;
             mountCoords.ToAxisPositions(cursorHaDec, referenceDiffSign, out cursorPrimaryAxis, out cursorSecondaryAxis);
-
-            PWLib.SiTech.SiTechYxrPacket p = new PWLib.SiTech.SiTechYxrPacket();
-            // Converts degrees into motor counts, rounded to the nearest count. For example, 90°
-            // at 1,000,000 counts per revolution gives 250000.
-            p.AltDestination = MathUtil.RoundInt(cursorSecondaryAxis.Degs / 360.0 * _mainForm.XMotorCountsPerRev);
-            p.AzDestination = MathUtil.RoundInt(cursorPrimaryAxis.Degs / 360.0 * _mainForm.YMotorCountsPerRev);
-            p.AltSpeedBaseRate = 99999999;
-            p.AzSpeedBaseRate = 99999999;
-            p.AltRateAdder = 0;
-            p.AzRateAdder = 0;
-            p.AltRateAdderServoLoops = 0;
-            p.AzRateAdderServoLoops = 0;
-            _mainForm.SiTech.SendYxr(p);
         }
 
         private void buttonStop_Click(object sender, EventArgs e)

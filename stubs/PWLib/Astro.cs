@@ -38,11 +38,6 @@ namespace PWLib.Astro
         public static bool operator >(Angle a, Angle b) { return a._degs > b._degs; }
         public static Angle operator +(Angle a, Angle b) { return new Angle(a._degs + b._degs); }
         public static Angle operator -(Angle a, Angle b) { return new Angle(a._degs - b._degs); }
-
-        public override string ToString()
-        {
-            return _degs.ToString("0.0000") + "°";
-        }
     }
 
     public class HaDec
@@ -53,8 +48,8 @@ namespace PWLib.Astro
             Dec = dec;
         }
 
-        public Angle Ha { get; set; }
-        public Angle Dec { get; set; }
+        public Angle Ha { get; }
+        public Angle Dec { get; }
     }
 
     /// <summary>East longitudes are positive.</summary>
@@ -73,8 +68,8 @@ namespace PWLib.Astro
             Dec = dec;
         }
 
-        public Angle Ra { get; set; }
-        public Angle Dec { get; set; }
+        public Angle Ra { get; }
+        public Angle Dec { get; }
 
         /// <summary>Mean sidereal time at the location's longitude on that Julian day.</summary>
         public static Angle LocalSiderealTime(LatLon location, double julianDay)

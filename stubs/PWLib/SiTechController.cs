@@ -26,7 +26,7 @@ namespace PWLib.Hardware.SiTech
         };
 
         /// <summary>Each axis's home sensor is on while its motor is at or past this position.</summary>
-        public const int HomePositionTicks = 50000;
+        private const int HomePositionTicks = 50000;
 
         private readonly Dictionary<string, long> _registers = new Dictionary<string, long>
         {

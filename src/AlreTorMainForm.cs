@@ -81,9 +81,14 @@ namespace AlreTor
         #endregion
         #region Controller
 
+        private string Query(string command)
+        {
+            return SiTech.SendReceiveRetry(command + "\r", command.Substring(command.Length - 1));
+        }
+
         private int ReadInt(string command)
         {
-            return int.Parse(SiTech.SendReceiveRetry(command + "\r", command.Substring(command.Length - 1)), CultureInfo.InvariantCulture);
+            return int.Parse(Query(command), CultureInfo.InvariantCulture);
         }
 
         private void connectToolStripMenuItem_Click(object sender, EventArgs e)
@@ -118,7 +123,7 @@ namespace AlreTor
         /// <summary>Moves an axis given ticks at the one rate; an axis given 0 ticks stays still.</summary>
         public void MoveAxis(int xTicks, int yTicks, double ticksPerSec, double durationMsec)
         {
-            MoveAxis(xTicks, yTicks, xTicks != 0 ? ticksPerSec : 0, yTicks != 0 ? ticksPerSec : 0, durationMsec);
+            MoveAxis(xTicks, yTicks, ticksPerSec, ticksPerSec, durationMsec);
         }
 
         /// <summary>
@@ -216,7 +221,7 @@ namespace AlreTor
             string command = (row.AsciiCommand ?? "").Split(new[] { " - " }, StringSplitOptions.None)[0].Trim();
             try
             {
-                row.AsciiResponse = SiTech.SendReceiveRetry(command + "\r", command.Substring(command.Length - 1));
+                row.AsciiResponse = Query(command);
                 double value;
                 if (double.TryParse(row.AsciiResponse, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
                     LastCustomValue[Array.IndexOf(_asciiRows, row)] = value;

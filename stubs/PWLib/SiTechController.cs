@@ -127,7 +127,7 @@ namespace PWLib.Hardware.SiTech
         public SiTechStatusPacket ReadStatusPacket()
         {
             double now = Now;
-            return new SiTechStatusPacket
+            var status = new SiTechStatusPacket
             {
                 AltMotorPosition = (int)Read("X", now),
                 AzMotorPosition = (int)Read("Y", now),
@@ -135,11 +135,12 @@ namespace PWLib.Hardware.SiTech
                 AzAxisEncoder = (int)Read("YZ", now),
                 XBits = (int)Read("XB", now),
                 YBits = (int)Read("YB", now),
-                DigIn1 = Read("X", now) >= HomePositionTicks,
-                DigIn0 = Read("Y", now) >= HomePositionTicks,
                 ClockMilliseconds = Read("XY", now),
                 ComputerTimeUtc = DateTime.UtcNow
             };
+            status.DigIn1 = status.AltMotorPosition >= HomePositionTicks;
+            status.DigIn0 = status.AzMotorPosition >= HomePositionTicks;
+            return status;
         }
 
         /// <summary>

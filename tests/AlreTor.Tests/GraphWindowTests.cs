@@ -65,7 +65,7 @@ namespace AlreTor.Tests
             double degs = 360.0 * main.LastStatusPacket.AltMotorPosition / 4000000;
 
             Assert.Equal(degs, LastY(graph, "_altMotorLine"), 3);
-            Assert.Equal(degs, LastY(graph, "_altEncoderLine"), 3);
+            Assert.InRange(LastY(graph, "_altEncoderLine") - degs, -0.0005, 0.0005);
             Assert.InRange(LastY(graph, "_altDeltaLine"), -0.5, 0.5);
             Pick(Ui.Get<ComboBox>(graph, "comboBoxUnits"), "Ticks");
             Ui.Poll(main);

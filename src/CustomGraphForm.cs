@@ -335,8 +335,8 @@ namespace AlreTor
                 _y1Marker.Points[0].X = x;
                 _y1Marker.Points[0].Y = y1;
 
-                // Y2 is sampled only when an item other than None is selected.
-                if (comboBoxY2Value.SelectedItem != GraphValueItem.None)
+                // Y2 is sampled only when an item other than None is applied.
+                if (_selectedY2Item != GraphValueItem.None)
                 {
                     double y2 = GetValue(_selectedY2Item);
                     _y2Line.AddPoint(x, y2);

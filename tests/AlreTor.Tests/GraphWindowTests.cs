@@ -104,6 +104,7 @@ namespace AlreTor.Tests
             Pick(Ui.Get<ComboBox>(graph, "comboBoxY1Value"), "XH - CPU Temperature (F)");
             Pick(Ui.Get<ComboBox>(graph, "comboBoxY2Value"), "X Motor Position (ticks)");
             Ui.Click(graph, "buttonApply_Click");
+            Ui.Get<ComboBox>(graph, "comboBoxY2Value").SelectedIndex = 0; // None, not applied
             main.MoveAxis(1000000, 0, 100000, 0);
             for (int i = 0; i < 3; i++)
             {
@@ -117,6 +118,7 @@ namespace AlreTor.Tests
 
             Assert.Equal("X,Y1,Y2", lines[0]);
             Assert.True(lines.Length >= 4);
+            Assert.All(lines.Skip(1), l => Assert.Equal(3, l.Split(',').Length));
             Assert.All(lines.Skip(1), l => Assert.Equal("75", l.Split(',')[1]));
             Assert.True(double.Parse(lines.Last().Split(',')[2]) > double.Parse(lines[1].Split(',')[2]));
 

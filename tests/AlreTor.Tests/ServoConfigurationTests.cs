@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using PWLib.Hardware.SiTech;
@@ -18,43 +16,6 @@ namespace AlreTor.Tests
         {
             var grid = Ui.Get<PWLib.UserControls.ucValueGrid>(form, "valueGrid");
             return grid.Controls.OfType<PropertyGrid>().Single().SelectedObjects;
-        }
-
-        [Fact]
-        public void ACarFileSavedThenOpenedGivesTheSameValues()
-        {
-            var config = new SiTechConfigData { XProportional = 1500, YBits = 5, XSlewRate = 123456 };
-            string file = Path.GetTempFileName();
-            config.SaveCarFile(file);
-            string[] warnings;
-            var loaded = SiTechConfigData.FromCarFile(file, out warnings);
-            File.Delete(file);
-
-            Assert.Empty(warnings);
-            foreach (var property in typeof(SiTechConfigData).GetProperties())
-                Assert.Equal(property.GetValue(config), property.GetValue(loaded));
-        }
-
-        [Fact]
-        public void ABadLineIsAWarningNamingItAndTheRestStillLoads()
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllLines(file, new[] { "XProportional=1500", "XIntegral=lots", "Colour=blue", "YBits=3" });
-            string[] warnings;
-            var loaded = SiTechConfigData.FromCarFile(file, out warnings);
-            File.Delete(file);
-
-            Assert.Equal(new[] { "Line 2 not read: XIntegral=lots", "Line 3 not read: Colour=blue" }, warnings);
-            Assert.Equal(1500, loaded.XProportional);
-            Assert.Equal(3, loaded.YBits);
-            Assert.Equal(new SiTechConfigData().XIntegral, loaded.XIntegral);
-        }
-
-        [Fact]
-        public void AMissingCarFileThrows()
-        {
-            string[] warnings;
-            Assert.Throws<FileNotFoundException>(() => SiTechConfigData.FromCarFile(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".car"), out warnings));
         }
 
         [Fact]

@@ -123,6 +123,7 @@ namespace AlreTor
             _y2Marker.AddPoint(0, 0);
 
             UpdateAxisLabels();
+            UpdateY2Visibility();
 
             _runningTime = Stopwatch.StartNew();
             ResetServoClockOffset();
@@ -327,7 +328,8 @@ namespace AlreTor
 
         private void timerRefresh_Tick(object sender, EventArgs e)
         {
-            if(!checkBoxPause.Checked)
+            // Nothing is sampled until a status packet arrives, as the packet items read it.
+            if(!checkBoxPause.Checked && _mainForm.LastStatusPacket != null)
             {
                 double x = GetValue(_selectedXItem);
                 double y1 = GetValue(_selectedY1Item);

@@ -89,6 +89,9 @@ namespace AlreTor
         /// </summary>
         private void MoveXTowardsHome(double degsPersec)
         {
+            // Until a status packet arrives, the starting sensor state is unknown, so nothing moves.
+            if (_mainForm.LastStatusPacket == null)
+                return;
             int commandedVelocity = 999999999;
             _startingXSensorState = _mainForm.LastStatusPacket.DigIn1;
             if (_startingXSensorState) commandedVelocity = 0 - commandedVelocity;
@@ -107,6 +110,8 @@ namespace AlreTor
         /// </summary>
         private void MoveYTowardsHome(double degsPersec)
         {
+            if (_mainForm.LastStatusPacket == null)
+                return;
             int commandedVelocity = 999999999;
             _startingYSensorState = _mainForm.LastStatusPacket.DigIn0;
             if (_startingYSensorState) commandedVelocity = 0 - commandedVelocity;

@@ -43,6 +43,13 @@ namespace AlreTor
 
         public void UpdateGraphs( SiTechStatusPacket status )
         {
+            // Raw counts are kept so the sync buttons can work from the latest packet, including
+            // while paused.
+            _lastAltEncoderTicks = status.AltAxisEncoder;
+            _lastAltMotorTicks = status.AltMotorPosition;
+            _lastAzEncoderTicks = status.AzAxisEncoder;
+            _lastAzMotorTicks = status.AzMotorPosition;
+
             // Pausing stops the stopwatch so the time axis resumes without a gap; no points are
             // added while paused.
             if( checkBoxPause.Checked )
@@ -72,13 +79,6 @@ namespace AlreTor
             double azEncDegs = 360.0 * azEnc / _mainForm.YEncoderCountsPerRev;
             double azMotDegs = 360.0 * azMot / _mainForm.YMotorCountsPerRev + (double)numericYMotorOffsetDegs.Value;
             double azDeltaArcSecs = (azEncDegs - azMotDegs) * 3600.0;
-
-            // Raw counts are kept so the sync buttons can work from the latest sample, including
-            // while paused.
-            _lastAltEncoderTicks = altEnc;
-            _lastAltMotorTicks = altMot;
-            _lastAzEncoderTicks = azEnc;
-            _lastAzMotorTicks = azMot;
 
             double altEncValue, azEncValue;
             double altMotValue, azMotValue;
@@ -129,9 +129,6 @@ namespace AlreTor
             double x = _runningTime.Elapsed.TotalSeconds;
             foreach( ZedGraphControl graph in AllGraphs )
             {
-                graph.AxisChange();
-                graph.Invalidate();
-
                 if( checkBoxLimitXRange.Checked )
                 {
                     // With a limited range the window ends at the current time, e.g. at 95 s with
@@ -141,11 +138,13 @@ namespace AlreTor
                 }
                 else
                 {
-                    // Unlimited range hands the X scale back to automatic scaling on the next
-                    // AxisChange.
+                    // Unlimited range hands the X scale back to automatic scaling.
                     graph.GraphPane.XAxis.Scale.MinAuto = true;
                     graph.GraphPane.XAxis.Scale.MaxAuto = true;
                 }
+
+                graph.AxisChange();
+                graph.Invalidate();
             }
         }
 
@@ -217,7 +216,7 @@ namespace AlreTor
         void ButtonSyncXMotorToEncoder_Click( object sender, EventArgs e )
         {
             // The offset is computed without the current offset, so after sync the motor angle
-            // plus offset equals the encoder angle for the last sample.
+            // plus offset equals the encoder angle for the last packet.
             double altMotDegs = 360.0 * _lastAltMotorTicks / _mainForm.XMotorCountsPerRev;
             double altEncDegs = 360.0 * _lastAltEncoderTicks / _mainForm.XEncoderCountsPerRev;
             numericXMotorOffsetDegs.Value = (decimal)(altEncDegs - altMotDegs);

@@ -82,6 +82,9 @@ namespace AlreTor
         /// </summary>
         private void buttonSyncToCursor_Click(object sender, EventArgs e)
         {
+            // With no cursor picked in the viewer there is nothing to sync or slew to.
+            if (ucSkyViewer.CursorPosition == null)
+                return;
             Angle cursorPrimaryAxis, cursorSecondaryAxis;
             GetCursorAxisPositions(out cursorPrimaryAxis, out cursorSecondaryAxis);
             PrimaryAxisOffset = cursorPrimaryAxis - PrimaryAxisPosition;
@@ -103,6 +106,8 @@ namespace AlreTor
 
         private void buttonSlewToCursor_Click(object sender, EventArgs e)
         {
+            if (ucSkyViewer.CursorPosition == null)
+                return;
             // Any answer other than Yes, including closing the box, cancels the slew before
             // anything is sent.
             if (MessageBox.Show("Warning - not fully tested! Proceed?", "Warning!", MessageBoxButtons.YesNo) != DialogResult.Yes)

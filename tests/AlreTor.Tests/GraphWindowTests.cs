@@ -95,11 +95,14 @@ namespace AlreTor.Tests
         public void CustomGraphPlotsAnyItemAgainstAnotherAndSavesItsPoints()
         {
             var main = Ui.Connected();
+            Ui.Click(main, "customGraphToolStripMenuItem_Click");
+            var graph = Application.OpenForms.OfType<CustomGraphForm>().Last();
+            Ui.Get<CheckBox>(graph, "checkBoxPause").Checked = false;
+            Ui.Click(graph, "timerRefresh_Tick"); // no status packet yet
+            Assert.Equal(0, Count(graph, "_y1Line"));
             var row = Ui.Get<ucAsciiValueCommands>(main, "ucAsciiValueCommands6");
             Ui.Click(row, "ButtonAsciiCommandGet_Click");
             Ui.Poll(main);
-            Ui.Click(main, "customGraphToolStripMenuItem_Click");
-            var graph = Application.OpenForms.OfType<CustomGraphForm>().Last();
             Pick(Ui.Get<ComboBox>(graph, "comboBoxXValue"), "Computer Clock (sec)");
             Pick(Ui.Get<ComboBox>(graph, "comboBoxY1Value"), "XH - CPU Temperature (F)");
             Pick(Ui.Get<ComboBox>(graph, "comboBoxY2Value"), "X Motor Position (ticks)");

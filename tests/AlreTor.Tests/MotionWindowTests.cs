@@ -43,7 +43,9 @@ namespace AlreTor.Tests
         public void MoveToXHomeRunsXUntilItsSensorComesOnThenStops()
         {
             var main = Ui.Connected();
-            var homing = Homing(main, 10);
+            var homing = Ui.Open<HomingForm>(main, "homingToolStripMenuItem_Click", "_homingForm");
+            Ui.Click(homing, "buttonMoveToXHome_Click"); // no status packet yet: nothing moves
+            homing = Homing(main, 10);
             Ui.Click(homing, "timerRefresh_Tick");
             Assert.Equal("False", Ui.Get<Label>(homing, "labelXHomeSensor").Text);
 

@@ -67,6 +67,8 @@ namespace AlreTor.Tests
             var main = Ui.Connected();
             var form = Viewer(main, MountType.NorthAltAz);
             Ui.Get<PWLib.UserControls.ucDoubleUpDown>(form, "numericLatitudeDegs").Value = -35;
+            Ui.Click(form, "buttonSyncToCursor_Click"); // no cursor yet: nothing happens
+            Assert.Null(Ui.AnswerMessageBox(DialogResult.Yes, () => Ui.Click(form, "buttonSlewToCursor_Click")));
             HaDec first = SetCursor(form, 40, -50);
             Ui.Poll(main);
             Ui.Click(form, "buttonSyncToCursor_Click");

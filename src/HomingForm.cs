@@ -28,12 +28,12 @@ namespace AlreTor
 
         private void buttonMoveToXHome_Click(object sender, EventArgs e)
         {
-            MoveXTowardsHome((double) (decimal) numericSpeedDegsPerSec.Value);
+            MoveXTowardsHome((double)numericSpeedDegsPerSec.Value);
         }
 
         private void buttonMoveToYHome_Click(object sender, EventArgs e)
         {
-            MoveYTowardsHome((double)(decimal)numericSpeedDegsPerSec.Value);
+            MoveYTowardsHome((double)numericSpeedDegsPerSec.Value);
         }
 
         private void buttonStop_Click(object sender, EventArgs e)
@@ -92,14 +92,14 @@ namespace AlreTor
             // Until a status packet arrives, the starting sensor state is unknown, so nothing moves.
             if (_mainForm.LastStatusPacket == null)
                 return;
-            int commandedVelocity = 999999999;
+            int commandedTicks = 999999999;
             _startingXSensorState = _mainForm.LastStatusPacket.DigIn1;
-            if (_startingXSensorState) commandedVelocity = 0 - commandedVelocity;
-            if (checkBoxXOnTrueMovePositive.Checked) commandedVelocity = 0 - commandedVelocity;
+            if (_startingXSensorState) commandedTicks = 0 - commandedTicks;
+            if (checkBoxXOnTrueMovePositive.Checked) commandedTicks = 0 - commandedTicks;
             // Converts degrees per second to counts per second; e.g. 1 deg/s at 3600 counts per
             // rev gives 10.
-            int sidereal = MathUtil.RoundInt((degsPersec * _mainForm.XMotorCountsPerRev)/360.0);
-            _mainForm.MoveAxis(commandedVelocity,0,sidereal,0);
+            int ticksPerSec = MathUtil.RoundInt((degsPersec * _mainForm.XMotorCountsPerRev)/360.0);
+            _mainForm.MoveAxis(commandedTicks,0,ticksPerSec,0);
             _xIsMoving = true;
             // Only one axis is watched at a time, and MoveAxis is given 0 for Y.
             _yIsMoving = false;
@@ -112,12 +112,12 @@ namespace AlreTor
         {
             if (_mainForm.LastStatusPacket == null)
                 return;
-            int commandedVelocity = 999999999;
+            int commandedTicks = 999999999;
             _startingYSensorState = _mainForm.LastStatusPacket.DigIn0;
-            if (_startingYSensorState) commandedVelocity = 0 - commandedVelocity;
-            if (checkBoxYOnTrueMovePositive.Checked) commandedVelocity = 0 - commandedVelocity;
-            int sidereal = MathUtil.RoundInt((degsPersec*_mainForm.YMotorCountsPerRev)/360.0);
-            _mainForm.MoveAxis(0, commandedVelocity, sidereal, 0);
+            if (_startingYSensorState) commandedTicks = 0 - commandedTicks;
+            if (checkBoxYOnTrueMovePositive.Checked) commandedTicks = 0 - commandedTicks;
+            int ticksPerSec = MathUtil.RoundInt((degsPersec*_mainForm.YMotorCountsPerRev)/360.0);
+            _mainForm.MoveAxis(0, commandedTicks, ticksPerSec, 0);
             _xIsMoving = false;
             _yIsMoving = true;
         }

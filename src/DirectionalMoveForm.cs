@@ -36,7 +36,7 @@ namespace AlreTor
         /// </summary>
         public int MovementAmountTicksScaledBy(int countsPerRev)
         {
-            var rev = 0.0;
+            var arcsec = 0.0;
             var enteredValue = (double)numericMovementAmount.Value;
             var unit = (AngleUnit)ucCyclicButtonAngleUnits.Value;
 
@@ -44,14 +44,14 @@ namespace AlreTor
                 return (int)Math.Round(enteredValue);
 
             if (unit == AngleUnit.ArcSec)
-                rev = enteredValue;
+                arcsec = enteredValue;
             else if (unit == AngleUnit.ArcMin)
-                rev = enteredValue * 60;
+                arcsec = enteredValue * 60;
             else if (unit == AngleUnit.Deg)
-                rev = enteredValue * 3600;
+                arcsec = enteredValue * 3600;
 
             //360 * 3600 = 1,296,000
-            return (int)Math.Round(rev * countsPerRev / 1296000);
+            return (int)Math.Round(arcsec * countsPerRev / 1296000);
         }
 
         public int MovementAmountTicks_ScaledForX

@@ -97,18 +97,18 @@ namespace AlreTor
             else
             {
                 // determine multiplier needed for converting degrees to the selected angle unit
-                double divisor = 1;
+                double multiplier = 1;
                 if( (AngleUnit)comboBoxUnits.SelectedItem == AngleUnit.Minutes )
-                    divisor = 60.0;
+                    multiplier = 60.0;
                 if( (AngleUnit)comboBoxUnits.SelectedItem == AngleUnit.Seconds )
-                    divisor = 3600.0;
+                    multiplier = 3600.0;
 
                 // make all values in the selected angle unit
-                altEncValue = altEncDegs * divisor;
-                azEncValue = azEncDegs * divisor;
+                altEncValue = altEncDegs * multiplier;
+                azEncValue = azEncDegs * multiplier;
 
-                altMotValue = altMotDegs * divisor;
-                azMotValue = azMotDegs * divisor;
+                altMotValue = altMotDegs * multiplier;
+                azMotValue = azMotDegs * multiplier;
             }
 
             _altMotorLine.AddPoint( x, altMotValue );
@@ -133,7 +133,7 @@ namespace AlreTor
                 {
                     // With a limited range the window ends at the current time, e.g. at 95 s with
                     // a 20 s range it shows 75 to 95 s.
-                    graph.GraphPane.XAxis.Scale.Min = x - (double)numericXRangeSeconds.DoubleValue;
+                    graph.GraphPane.XAxis.Scale.Min = x - numericXRangeSeconds.DoubleValue;
                     graph.GraphPane.XAxis.Scale.Max = x;
                 }
                 else

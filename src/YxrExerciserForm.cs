@@ -118,15 +118,15 @@ namespace AlreTor
 
                 // Fields are read by position 0 to 5, and extra fields are ignored. A missing or
                 // non-integer field throws and is reported, and no packet is sent.
-                string[] device = lineText.Split(',');
-                packet.AltDestination = int.Parse(device[0]);
-                packet.AltSpeedBaseRate = int.Parse(device[1]);
-                packet.AltRateAdder = int.Parse(device[2]);
+                string[] fields = lineText.Split(',');
+                packet.AltDestination = int.Parse(fields[0]);
+                packet.AltSpeedBaseRate = int.Parse(fields[1]);
+                packet.AltRateAdder = int.Parse(fields[2]);
                 packet.AltRateAdderServoLoops = 3906;
 
-                packet.AzDestination = int.Parse(device[3]);
-                packet.AzSpeedBaseRate = int.Parse(device[4]);
-                packet.AzRateAdder = int.Parse(device[5]);
+                packet.AzDestination = int.Parse(fields[3]);
+                packet.AzSpeedBaseRate = int.Parse(fields[4]);
+                packet.AzRateAdder = int.Parse(fields[5]);
                 packet.AzRateAdderServoLoops = 3906;
 
                 _mainForm.SiTech.SendYxr(packet);

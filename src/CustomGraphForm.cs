@@ -207,8 +207,7 @@ namespace AlreTor
                 // Uses the packet's own ComputerTimeUtc rather than the current time, so both
                 // elapsed times describe the same packet.
                 double computerTimeElapsed = (_mainForm.LastStatusPacket.ComputerTimeUtc - _utcTimeAtStartup).TotalMilliseconds;
-                double result =  computerTimeElapsed - servoTimeElapsed;
-                return result;
+                return computerTimeElapsed - servoTimeElapsed;
             }
             else if (item == GraphValueItem.XMotorPositionTicks)
             {
@@ -224,14 +223,11 @@ namespace AlreTor
                 // Motor ticks to degrees, for example 360 × 5000 / 20000 = 90. The division is
                 // floating point, so zero counts per rev gives infinity or NaN instead of
                 // throwing.
-                double result = 360.0 *  _mainForm.LastStatusPacket.AltMotorPosition / _mainForm.XMotorCountsPerRev;
-            
-                return result;
+                return 360.0 * _mainForm.LastStatusPacket.AltMotorPosition / _mainForm.XMotorCountsPerRev;
             }
             else if (item == GraphValueItem.YMotorPositionDegs)
             {
-                double result = 360.0 * _mainForm.LastStatusPacket.AzMotorPosition / _mainForm.YMotorCountsPerRev;
-                return result;
+                return 360.0 * _mainForm.LastStatusPacket.AzMotorPosition / _mainForm.YMotorCountsPerRev;
             }
             else if (item == GraphValueItem.XEncoderPosition)
             {
